@@ -22,7 +22,7 @@ namespace PelvaTec.ThirdPartyInstallerLauncher
                 // Resolved beside the entry executable rather than the working directory, so the
                 // installer is found wherever this is launched from.
                 var startInfo = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), exe));
-                var process = Process.Start(startInfo);
+                using var process = Process.Start(startInfo);
                 // Polled once a second so the awaiting caller isn't blocked while the installer
                 // runs.
                 while (!process.HasExited)
