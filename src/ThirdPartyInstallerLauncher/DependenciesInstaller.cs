@@ -11,10 +11,10 @@ namespace PelvaTec.ThirdPartyInstallerLauncher
     {
         public async Task<int> InstallDependencies()
         {
-            return await InatallPelvaTec();
+            return await InstallPelvaTec();
         }
 
-        private async Task<int> InatallPelvaTec()
+        private async Task<int> InstallPelvaTec()
         {
             try
             {
